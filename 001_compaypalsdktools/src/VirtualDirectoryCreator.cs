@@ -16,11 +16,10 @@ namespace com.paypal.sdk.tools
     [STAThread]
     static int Main (string[] args)
     {
-      // Too few arguments prints usage yet exits with 0, same as success.
       if ( args.Length < 2 )
       {
         PrintUsage();
-        return 0;
+        return -1;
       }
 
     try
