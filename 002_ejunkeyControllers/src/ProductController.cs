@@ -108,7 +108,7 @@ namespace ejunkey.Controllers
         {
             if (ModelState.IsValid)
             {
-                db.Entry(product).State = System.Data.EntityState.Modified;
+                db.Entry(product).State = System.Data.Entity.EntityState.Modified;
                 db.SaveChanges();
                 return RedirectToAction("Index");
             }
@@ -257,11 +257,11 @@ namespace ejunkey.Controllers
                 
                 if (SessionSingleton.Current.SessionProduct.IsMarketPalce.GetValueOrDefault() == true)
                 {
-                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.EntityState.Modified;
+                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.Entity.EntityState.Modified;
                 }
                 else if (SessionSingleton.Current.SessionIsEdit == true)
                 {
-                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.EntityState.Modified;
+                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.Entity.EntityState.Modified;
                 }
 
                 else
@@ -353,11 +353,11 @@ namespace ejunkey.Controllers
 
                 if (SessionSingleton.Current.SessionProduct.IsMarketPalce.GetValueOrDefault() == true)
                 {
-                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.EntityState.Modified;
+                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.Entity.EntityState.Modified;
                 }
                 else if (SessionSingleton.Current.SessionIsEdit == true)
                 {
-                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.EntityState.Modified;
+                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.Entity.EntityState.Modified;
                 }
 
                 else
@@ -441,11 +441,11 @@ namespace ejunkey.Controllers
 
                 if (SessionSingleton.Current.SessionProduct.IsMarketPalce.GetValueOrDefault() == true)
                 {
-                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.EntityState.Modified;
+                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.Entity.EntityState.Modified;
                 }
                 else if (SessionSingleton.Current.SessionIsEdit == true)
                 {
-                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.EntityState.Modified;
+                    db.Entry(SessionSingleton.Current.SessionProduct).State = System.Data.Entity.EntityState.Modified;
                 }
 
                 else
@@ -698,7 +698,7 @@ namespace ejunkey.Controllers
                 tempProduct.ImageFilePath = SessionSingleton.Current.SessionProduct.ImageFilePath;
                 
                 //and also file path
-                db.Entry(tempProduct).State = System.Data.EntityState.Modified;
+                db.Entry(tempProduct).State = System.Data.Entity.EntityState.Modified;
 
                 try
                 {

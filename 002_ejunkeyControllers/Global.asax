@@ -1,0 +1,1 @@
+<%@ Application Inherits="ejunkey.MvcApplication" Language="C#" %>

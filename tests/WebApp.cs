@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace Tests
+{
+    // A web test: skipped off x86-64, where the served SQLite native library doesn't load.
+    public class WebFactAttribute : FactAttribute
+    {
+        public WebFactAttribute()
+        {
+            if (RuntimeInformation.OSArchitecture != Architecture.X64)
+                Skip = "The web app's SQLite native library is served for x86-64 alone";
+        }
+    }
+
+    [CollectionDefinition("web app")]
+    public class WebAppCollection : ICollectionFixture<WebApp>
+    {
+    }
+
+    // Starts the web app with its start script on a fresh database, once for all web tests, and stops it after them.
+    public class WebApp : IDisposable
+    {
+        public const string Address = "http://127.0.0.1:18080";
+        public static readonly string Root = FindRoot();
+        private readonly Process server;
+
+        public WebApp()
+        {
+            if (RuntimeInformation.OSArchitecture != Architecture.X64)
+                return;
+            File.Delete(Path.Combine(Root, "App_Data", "ejunkey.sqlite"));
+            server = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Root, "start") + "\" 18080") { UseShellExecute = false });
+            var client = new HttpClient();
+            for (var tries = 0; ; tries++)
+            {
+                try
+                {
+                    if (client.GetAsync(Address + "/Account/LogOn").Result.IsSuccessStatusCode)
+                        break;
+                }
+                catch (AggregateException)
+                {
+                }
+                if (tries == 120)
+                    throw new TimeoutException("The web app didn't start");
+                Thread.Sleep(1000);
+            }
+        }
+
+        public void Dispose()
+        {
+            if (server == null)
+                return;
+            Process.Start("kill", "-TERM " + server.Id).WaitForExit();
+            server.WaitForExit();
+        }
+
+        private static string FindRoot()
+        {
+            var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(folder.FullName, "Solution.slnx")))
+                folder = folder.Parent;
+            return Path.Combine(folder.FullName, "002_ejunkeyControllers");
+        }
+
+        // A client that keeps its cookies, signed in as the seeded user.
+        public static HttpClient SignIn()
+        {
+            var client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(Address) };
+            Post(client, "/Account/LogOn", "userName", "seller");
+            return client;
+        }
+
+        public static string Get(HttpClient client, string path)
+        {
+            return client.GetStringAsync(path).Result;
+        }
+
+        public static string Post(HttpClient client, string path, params string[] fields)
+        {
+            var form = new List<KeyValuePair<string, string>>();
+            for (var i = 0; i < fields.Length; i += 2)
+                form.Add(new KeyValuePair<string, string>(fields[i], fields[i + 1]));
+            HttpResponseMessage response = client.PostAsync(path, new FormUrlEncodedContent(form)).Result;
+            response.EnsureSuccessStatusCode();
+            return response.Content.ReadAsStringAsync().Result;
+        }
+
+        // The id of the product of this name, from the product list.
+        public static string ProductId(HttpClient client, string name)
+        {
+            return Regex.Match(Get(client, "/Product"), "<td>" + name + @"</td>[\s\S]*?/Product/Details/([0-9a-f-]{36})").Groups[1].Value;
+        }
+    }
+}
