@@ -589,9 +589,6 @@ namespace ejunkey.Controllers
 
         public ViewResult RequiredInformation(Guid? id)
         {
-            //in this case we can assume the user selected market place, because we don't give them an option to cancel here
-            SessionSingleton.Current.SessionProduct.IsMarketPalce = true;
-            
             if (id.HasValue)
             {
                 //we're editing a product on the configuration page
@@ -605,6 +602,9 @@ namespace ejunkey.Controllers
                 SessionSingleton.Current.SessionIsEdit = false;
             }
 
+            //in this case we can assume the user selected market place, because we don't give them an option to cancel here
+            SessionSingleton.Current.SessionProduct.IsMarketPalce = true;
+            
 
             return View(SessionSingleton.Current.SessionProduct);
         }
