@@ -54,6 +54,18 @@ namespace Tests
         }
 
         [WebFact]
+        public void APriceThatIsNotANumberShowsTheFirstPageAgainWithTheError()
+        {
+            var client = WebApp.SignIn();
+            WebApp.Get(client, Wizard);
+
+            string page = WebApp.Post(client, Wizard, "ProductName", "Badge", "Price", "free", "action:SubmitProductConfiguration", "x");
+
+            Assert.Contains("<h2>Configure your product</h2>", page);
+            Assert.Contains("The value &#39;free&#39; is not valid for Price.", page);
+        }
+
+        [WebFact]
         public void AnExistingProductSubmittedAgainIsUpdatedNotAdded()
         {
             var client = WebApp.SignIn();
