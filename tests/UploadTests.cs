@@ -26,7 +26,7 @@ namespace Tests
         {
             WebApp.Get(client, "/Product/ProductConfiguration");
             string button = WebApp.Post(client, "/Product/ProductConfiguration", "ProductName", name, "Price", "1", "action:SubmitProductConfiguration", "x");
-            return Regex.Match(button, "/Product/Details/([0-9a-f-]{36})").Groups[1].Value;
+            return WebApp.ButtonProductId(button);
         }
 
         private static string Upload(HttpClient client, int thumbnailSize, string thumbnailType)
@@ -38,9 +38,7 @@ namespace Tests
                 part.Headers.ContentType = new MediaTypeHeaderValue(file.Item3);
                 form.Add(part, file.Item1, file.Item1 + (file.Item3 == "image/gif" ? ".gif" : ".jpg"));
             }
-            HttpResponseMessage response = client.PostAsync("/Product/Upload", form).Result;
-            response.EnsureSuccessStatusCode();
-            return response.Content.ReadAsStringAsync().Result;
+            return WebApp.Post(client, "/Product/Upload", form);
         }
 
         private static string ImageFilePath(HttpClient client, string id)

@@ -16,7 +16,7 @@ namespace Tests
     {
         public WebFactAttribute()
         {
-            if (RuntimeInformation.OSArchitecture != Architecture.X64)
+            if (!WebApp.CanRun)
                 Skip = "The web app's SQLite native library is served for x86-64 alone";
         }
     }
@@ -31,11 +31,12 @@ namespace Tests
     {
         public const string Address = "http://127.0.0.1:18080";
         public static readonly string Root = FindRoot();
+        public static readonly bool CanRun = RuntimeInformation.OSArchitecture == Architecture.X64;
         private readonly Process server;
 
         public WebApp()
         {
-            if (RuntimeInformation.OSArchitecture != Architecture.X64)
+            if (!CanRun)
                 return;
             File.Delete(Path.Combine(Root, "App_Data", "ejunkey.sqlite"));
             server = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Root, "start") + "\" 18080") { UseShellExecute = false });
@@ -90,9 +91,20 @@ namespace Tests
             var form = new List<KeyValuePair<string, string>>();
             for (var i = 0; i < fields.Length; i += 2)
                 form.Add(new KeyValuePair<string, string>(fields[i], fields[i + 1]));
-            HttpResponseMessage response = client.PostAsync(path, new FormUrlEncodedContent(form)).Result;
+            return Post(client, path, new FormUrlEncodedContent(form));
+        }
+
+        public static string Post(HttpClient client, string path, HttpContent content)
+        {
+            HttpResponseMessage response = client.PostAsync(path, content).Result;
             response.EnsureSuccessStatusCode();
             return response.Content.ReadAsStringAsync().Result;
+        }
+
+        // The id of the product that a GenerateButton page's button links to.
+        public static string ButtonProductId(string page)
+        {
+            return Regex.Match(page, "/Product/Details/([0-9a-f-]{36})").Groups[1].Value;
         }
 
         // The id of the product of this name, from the product list.

@@ -34,7 +34,7 @@ namespace Tests
 
             Assert.Contains("<h2>Your button</h2>", button);
             Assert.Contains("Guide 9.99", button);
-            string id = Regex.Match(button, "/Product/Details/([0-9a-f-]{36})").Groups[1].Value;
+            string id = WebApp.ButtonProductId(button);
             Assert.Equal(1, Count(WebApp.Get(client, "/Product/EditProductListing"), "Product: Guide 9.99"));
             string details = WebApp.Get(client, "/Product/Details/" + id);
             foreach (string value in new[] { "Your Guide", "30 days", "PIN-Guide", "Thanks for Guide" })
