@@ -90,10 +90,11 @@ namespace System.DirectoryServices
 
     public DirectoryEntry Find(string name, string schemaClassName)
     {
-      XElement entry = Metabase.Find(Metabase.Load(), parentPath + "/" + name);
+      string path = parentPath + "/" + name;
+      XElement entry = Metabase.Find(Metabase.Load(), path);
       if (entry == null || (string)entry.Attribute("schemaClass") != schemaClassName)
         throw new DirectoryNotFoundException("No " + schemaClassName + " named " + name + " in " + parentPath);
-      return new DirectoryEntry(parentPath + "/" + name);
+      return new DirectoryEntry(path);
     }
 
     public DirectoryEntry Add(string name, string schemaClassName)
