@@ -54,39 +54,50 @@ namespace com.paypal.sdk.tools
   private static bool CreateVirtualDirectory(string name, string path)
   {
     DirectoryEntry baseFolder = new DirectoryEntry(IIS_DIRECTORY_PATH);
-    baseFolder.RefreshCache();
-
     bool exists = false;
     try
     {
-      // Find throws DirectoryNotFoundException when no child has this name and schema; that
-      // exception, not a return value, selects the create branch.
-      DirectoryEntry endFolder = baseFolder.Children.Find(name, VDIR_SCHEMA);
-      exists = true;
-    }
-    catch (DirectoryNotFoundException)
-    {
-      DirectoryEntry endFolder = baseFolder.Children.Add(name, VDIR_SCHEMA);
+      baseFolder.RefreshCache();
 
-      // The path must be committed before AppCreate is invoked on the new entry.
-      endFolder.Properties["Path"].Insert(0, path);
-      endFolder.CommitChanges();
+      try
+      {
+        // Find throws DirectoryNotFoundException when no child has this name and schema; that
+        // exception, not a return value, selects the create branch.
+        DirectoryEntry endFolder = baseFolder.Children.Find(name, VDIR_SCHEMA);
+        endFolder.Close();
+        exists = true;
+      }
+      catch (DirectoryNotFoundException)
+      {
+        DirectoryEntry endFolder = baseFolder.Children.Add(name, VDIR_SCHEMA);
+        try
+        {
+          // The path must be committed before AppCreate is invoked on the new entry.
+          endFolder.Properties["Path"].Insert(0, path);
+          endFolder.CommitChanges();
+          baseFolder.CommitChanges();
+
+          // Must Create it
+          endFolder.Invoke("AppCreate", new object[] { true });
+          endFolder.CommitChanges();
+
+          // Set the application isolation level
+          endFolder.Properties["AppIsolated"][0] = 2;
+          endFolder.CommitChanges();
+        }
+        finally
+        {
+          // Close closes the actual vdir, save changes first
+          endFolder.Close();
+        }
+      }
+
       baseFolder.CommitChanges();
-
-      // Must Create it
-      endFolder.Invoke("AppCreate", new object[] { true });
-      endFolder.CommitChanges();
-
-      // Set the application isolation level
-      endFolder.Properties["AppIsolated"][0] = 2;
-      endFolder.CommitChanges();
-
-      // Close closes the actual vdir, save changes first
-      endFolder.Close();
     }
-
-    baseFolder.CommitChanges();
-    baseFolder.Close();
+    finally
+    {
+      baseFolder.Close();
+    }
 
     // Returns false both when the name was found and when nothing was created, so the caller
     // cannot tell an existing directory from a failure; true only after the create branch ran.
