@@ -1,3 +1,4 @@
+using System.Net;
 using System.Net.Http;
 using Xunit;
 
@@ -59,6 +60,21 @@ namespace Tests
 
             Assert.Contains("<h2>Your products</h2>", listing);
             Assert.DoesNotContain("Table", listing);
+        }
+
+        [WebFact]
+        public void AnotherSellersProductIsNeitherEditedNorDeleted()
+        {
+            var client = WebApp.SignIn();
+            WebApp.Post(client, "/Product/Create", "UserId", Seller, "ProductName", "Vase", "Price", "8");
+            string id = WebApp.ProductId(client, "Vase");
+            var other = WebApp.SignIn("other");
+
+            Assert.Throws<HttpRequestException>(() => WebApp.Post(other, "/Product/Edit/" + id, "ProductId", id, "UserId", Seller, "ProductName", "Jug", "Price", "1"));
+            Assert.Throws<HttpRequestException>(() => WebApp.Post(other, "/Product/DeleteConfirmed/" + id, "action:Delete", "Delete"));
+            foreach (string wizard in new[] { "/Product/ProductConfiguration/", "/Product/RequiredInformation/" })
+                Assert.Equal(HttpStatusCode.NotFound, other.GetAsync(wizard + id).Result.StatusCode);
+            Assert.Contains("Product: Vase 8", WebApp.Get(client, "/Product/EditProductListing"));
         }
     }
 }

@@ -41,13 +41,14 @@ namespace Tests
             return WebApp.Post(client, "/Product/Upload", form);
         }
 
-        private static string ImageFilePath(HttpClient client, string id)
+        // A field of the product, from its details page.
+        private static string Field(HttpClient client, string id, string name)
         {
-            return Regex.Match(WebApp.Get(client, "/Product/Details/" + id), @"ImageFilePath</div>\s*<div class=""display-field"">([^<]*)<").Groups[1].Value;
+            return Regex.Match(WebApp.Get(client, "/Product/Details/" + id), name + @"</div>\s*<div class=""display-field"">([^<]*)<").Groups[1].Value;
         }
 
         [WebFact]
-        public void AGoodThumbnailAndContentAreSavedAndTheThumbnailIsRecorded()
+        public void AGoodThumbnailAndContentAreSavedAndBothAreRecorded()
         {
             var client = WebApp.SignIn();
             string id = SaveProduct(client, "Photo");
@@ -57,9 +58,12 @@ namespace Tests
             Assert.Contains("What would you like to do next?", page);
             string[] saved = Directory.GetFiles(Images).Except(before).Select(Path.GetFileName).ToArray();
             Assert.Equal(2, saved.Length);
-            string thumbnail = ImageFilePath(client, id);
+            string thumbnail = Field(client, id, "ImageFilePath");
             Assert.EndsWith("thumbnail.jpg", thumbnail);
             Assert.Contains(thumbnail, saved);
+            string content = Field(client, id, "ContentFilePath");
+            Assert.EndsWith("content.gif", content);
+            Assert.Contains(content, saved);
         }
 
         [WebFact]

@@ -30,6 +30,7 @@ namespace Tests
     public class WebApp : IDisposable
     {
         public const string Address = "http://127.0.0.1:18080";
+        public const string OtherSeller = "7a1e0c44-5b2d-4f3e-8c6a-9d0b1e2f3a4b";
         public static readonly string Root = FindRoot();
         public static readonly bool CanRun = RuntimeInformation.OSArchitecture == Architecture.X64;
         private readonly Process server;
@@ -38,7 +39,8 @@ namespace Tests
         {
             if (!CanRun)
                 return;
-            File.Delete(Path.Combine(Root, "App_Data", "ejunkey.sqlite"));
+            string database = Path.Combine(Root, "App_Data", "ejunkey.sqlite");
+            File.Delete(database);
             server = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Root, "start") + "\" 18080") { UseShellExecute = false });
             var client = new HttpClient();
             for (var tries = 0; ; tries++)
@@ -55,6 +57,8 @@ namespace Tests
                     throw new TimeoutException("The web app didn't start");
                 Thread.Sleep(1000);
             }
+            // A second user, "other", beside the schema's seller.
+            Process.Start("sqlite3", "\"" + database + "\" \"INSERT INTO aspnet_Users (UserId, UserName) VALUES ('" + OtherSeller + "', 'other')\"").WaitForExit();
         }
 
         public void Dispose()
@@ -73,11 +77,11 @@ namespace Tests
             return Path.Combine(folder.FullName, "002_ejunkeyControllers");
         }
 
-        // A client that keeps its cookies, signed in as the seeded user.
-        public static HttpClient SignIn()
+        // A client that keeps its cookies, signed in as the given user (the seeded one by default).
+        public static HttpClient SignIn(string userName = "seller")
         {
             var client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(Address) };
-            Post(client, "/Account/LogOn", "userName", "seller");
+            Post(client, "/Account/LogOn", "userName", userName);
             return client;
         }
 

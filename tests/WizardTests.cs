@@ -42,6 +42,16 @@ namespace Tests
         }
 
         [WebFact]
+        public void TheWizardSavesTheProductAsTheSignedInSellers()
+        {
+            var client = WebApp.SignIn("other");
+
+            string id = WebApp.ButtonProductId(Configure(client, "Kite"));
+
+            Assert.Contains(WebApp.OtherSeller, WebApp.Get(client, "/Product/Details/" + id));
+        }
+
+        [WebFact]
         public void SubmitProductConfigurationFromTheFirstPageSavesAProduct()
         {
             var client = WebApp.SignIn();

@@ -64,7 +64,8 @@ CREATE TABLE Product (
     DemoUrl NVARCHAR(256),
     Tagline NVARCHAR(256),
     ShortDescription NTEXT,
-    ImageFilePath NVARCHAR(256)
+    ImageFilePath NVARCHAR(256),
+    ContentFilePath NVARCHAR(256)
 );
 
 INSERT INTO aspnet_Users (UserId, UserName) VALUES ('2f0c5b8e-1d4a-4c7e-9b3a-6e5d8c1f0a27', 'seller');

@@ -13,6 +13,12 @@ namespace ejunkey.Controllers
     {
         private EjunkeyEntities db = new EjunkeyEntities();
 
+        // The signed-in user's id in aspnet_Users.
+        private Guid CurrentUserId
+        {
+            get { return (from u in db.aspnet_Users where u.UserName == User.Identity.Name select u).First().UserId; }
+        }
+
         //
         // GET: /Product/
 [Authorize]
@@ -108,6 +114,7 @@ namespace ejunkey.Controllers
         {
             if (ModelState.IsValid)
             {
+                if (db.Products.AsNoTracking().Single(p => p.ProductId == product.ProductId).UserId != CurrentUserId) throw new HttpException(404, "Not found");
                 db.Entry(product).State = System.Data.Entity.EntityState.Modified;
                 db.SaveChanges();
                 return RedirectToAction("Index");
@@ -145,6 +152,7 @@ namespace ejunkey.Controllers
         [HttpPost]
         public ActionResult DeleteConfirmed(Guid id)
         {            Product product = db.Products.Find(id);
+            if (product.UserId != CurrentUserId) throw new HttpException(404, "Not found");
             db.Products.Remove(product);
             db.SaveChanges();
             return RedirectToAction("EditProductListing");
@@ -164,6 +172,7 @@ namespace ejunkey.Controllers
             {
                 //we're editing a product on the configuration page
                 var product = db.Products.Find(id);
+                if (product.UserId != CurrentUserId) throw new HttpException(404, "Not found");
                 SessionSingleton.Current.SessionProduct = product;
                 SessionSingleton.Current.SessionIsEdit = true; //there might be an issue when the context enters, the session hasn't started yet and therefore this will be null....
             }
@@ -251,7 +260,7 @@ namespace ejunkey.Controllers
                 
                 if (product.MessageAfterPayment != null) SessionSingleton.Current.SessionProduct.MessageAfterPayment = product.MessageAfterPayment;
 
-                SessionSingleton.Current.SessionProduct.UserId = (from u in db.aspnet_Users select u).First().UserId;
+                SessionSingleton.Current.SessionProduct.UserId = CurrentUserId;
                 
                 
                 
@@ -347,7 +356,7 @@ namespace ejunkey.Controllers
 
                 if (product.MessageAfterPayment != null) SessionSingleton.Current.SessionProduct.MessageAfterPayment = product.MessageAfterPayment;
 
-                SessionSingleton.Current.SessionProduct.UserId = (from u in db.aspnet_Users select u).First().UserId;
+                SessionSingleton.Current.SessionProduct.UserId = CurrentUserId;
 
 
 
@@ -435,7 +444,7 @@ namespace ejunkey.Controllers
 
                 if (product.MessageAfterPayment != null) SessionSingleton.Current.SessionProduct.MessageAfterPayment = product.MessageAfterPayment;
 
-                SessionSingleton.Current.SessionProduct.UserId = (from u in db.aspnet_Users select u).First().UserId;
+                SessionSingleton.Current.SessionProduct.UserId = CurrentUserId;
 
 
 
@@ -593,6 +602,7 @@ namespace ejunkey.Controllers
             {
                 //we're editing a product on the configuration page
                 var product = db.Products.Find(id);
+                if (product.UserId != CurrentUserId) throw new HttpException(404, "Not found");
                 SessionSingleton.Current.SessionProduct = product;
                 SessionSingleton.Current.SessionIsEdit = true; //there might be an issue when the context enters, the session hasn't started yet and therefore this will be null....
             }
@@ -630,7 +640,8 @@ namespace ejunkey.Controllers
             //verify content and thumbnail file types
             bool MSG_CODE = false;
 
-            foreach (var image in Request.Files)
+            //the thumbnail first: the content's check rests on it
+            foreach (var image in Request.Files.AllKeys.OrderBy(key => key != "thumbnail"))
             {
                 if (!(Request.Files[image.ToString()] != null && Request.Files[image.ToString()].ContentLength > 0)) continue;
 
@@ -687,6 +698,11 @@ namespace ejunkey.Controllers
                 {
                     SessionSingleton.Current.SessionProduct.ImageFilePath = fileName;
                 }
+
+                if (image.Equals("content"))
+                {
+                    SessionSingleton.Current.SessionProduct.ContentFilePath = fileName;
+                }
             }
 
             //redirect
@@ -696,6 +712,7 @@ namespace ejunkey.Controllers
             {
                 var tempProduct = db.Products.Find(SessionSingleton.Current.SessionProduct.ProductId);
                 tempProduct.ImageFilePath = SessionSingleton.Current.SessionProduct.ImageFilePath;
+                tempProduct.ContentFilePath = SessionSingleton.Current.SessionProduct.ContentFilePath;
                 
                 //and also file path
                 db.Entry(tempProduct).State = System.Data.Entity.EntityState.Modified;

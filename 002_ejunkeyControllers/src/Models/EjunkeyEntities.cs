@@ -72,6 +72,7 @@ namespace ejunkey.Models
         public string Tagline { get; set; }
         public string ShortDescription { get; set; }
         public string ImageFilePath { get; set; }
+        public string ContentFilePath { get; set; }
     }
 
     public class aspnet_Users
