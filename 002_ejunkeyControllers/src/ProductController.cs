@@ -211,9 +211,7 @@ namespace ejunkey.Controllers
                         if (SessionSingleton.Current.SessionProduct.Details != null) 
                             product.Details = SessionSingleton.Current.SessionProduct.Details;
 
-                        var tempProduct = (from p in db.Products where p.ProductId == SessionSingleton.Current.SessionProduct.ProductId select p).First();
-
-                        SessionSingleton.Current.SessionProduct = tempProduct;
+                        SessionSingleton.Current.SessionProduct = (from p in db.Products where p.ProductId == SessionSingleton.Current.SessionProduct.ProductId select p).First();
 
                         SessionSingleton.Current.SessionProduct.IsMarketPalce = true; //doesnt make much sense but do it again because false overwrites above reset and we don't need an icky session stage variable
 
@@ -328,9 +326,7 @@ namespace ejunkey.Controllers
                         if (SessionSingleton.Current.SessionProduct.Details != null)
                             product.Details = SessionSingleton.Current.SessionProduct.Details;
 
-                        var tempProduct = (from p in db.Products where p.ProductId == SessionSingleton.Current.SessionProduct.ProductId select p).First();
-
-                        SessionSingleton.Current.SessionProduct = tempProduct;
+                        SessionSingleton.Current.SessionProduct = (from p in db.Products where p.ProductId == SessionSingleton.Current.SessionProduct.ProductId select p).First();
 
                         SessionSingleton.Current.SessionProduct.IsMarketPalce = true; //doesnt make much sense but do it again because false overwrites above reset and we don't need an icky session stage variable
 
@@ -416,9 +412,7 @@ namespace ejunkey.Controllers
                         if (SessionSingleton.Current.SessionProduct.Details != null)
                             product.Details = SessionSingleton.Current.SessionProduct.Details;
 
-                        var tempProduct = (from p in db.Products where p.ProductId == SessionSingleton.Current.SessionProduct.ProductId select p).First();
-
-                        SessionSingleton.Current.SessionProduct = tempProduct;
+                        SessionSingleton.Current.SessionProduct = (from p in db.Products where p.ProductId == SessionSingleton.Current.SessionProduct.ProductId select p).First();
 
                         SessionSingleton.Current.SessionProduct.IsMarketPalce = true; //doesnt make much sense but do it again because false overwrites above reset and we don't need an icky session stage variable
 
@@ -638,15 +632,15 @@ namespace ejunkey.Controllers
 
 
             //verify content and thumbnail file types
-            bool MSG_CODE = false;
+            bool imagesValid = false;
 
             //the thumbnail first: the content's check rests on it
             foreach (var image in Request.Files.AllKeys.OrderBy(key => key != "thumbnail"))
             {
-                if (!(Request.Files[image.ToString()] != null && Request.Files[image.ToString()].ContentLength > 0)) continue;
+                if (!(Request.Files[image] != null && Request.Files[image].ContentLength > 0)) continue;
 
 
-                HttpPostedFileBase file = Request.Files[image.ToString()];
+                HttpPostedFileBase file = Request.Files[image];
 
                 string fileContentType = file.ContentType; //specific computer client sent
                 int fileContentLength = file.ContentLength;
@@ -659,23 +653,23 @@ namespace ejunkey.Controllers
                     {
                         if (fileContentLength/1024 < 20)
                         {
-                            MSG_CODE = true;
+                            imagesValid = true;
                         }
-                        else { MSG_CODE = false; }}
-                        else { MSG_CODE = false; }
+                        else { imagesValid = false; }}
+                        else { imagesValid = false; }
                 }
 
-                if (image.Equals("content") && MSG_CODE)//if the thumbnail was good
+                if (image.Equals("content") && imagesValid)//if the thumbnail was good
                 {
                     if (fileContentType.Equals("application/x-shockwave-flash") || fileContentType.Equals("image/jpeg") || fileContentType.Equals("image/gif"))
                     {
                         if (fileContentLength/1024 < 100)
                         {
-                            MSG_CODE = true;
+                            imagesValid = true;
                         }
-                        else { MSG_CODE = false; }
+                        else { imagesValid = false; }
                     }
-                    else { MSG_CODE = false; }
+                    else { imagesValid = false; }
                 } 
             }
 
@@ -685,7 +679,7 @@ namespace ejunkey.Controllers
             foreach (var image in Request.Files)
             {
                 //dont save images if invalid images
-                if (!MSG_CODE) continue;
+                if (!imagesValid) continue;
                 if (!(Request.Files[image.ToString()] != null && Request.Files[image.ToString()].ContentLength > 0)) continue;
                 HttpPostedFileBase upload = Request.Files[image.ToString()];
                 string extension = ImageExtension(upload.ContentType);
@@ -708,7 +702,7 @@ namespace ejunkey.Controllers
             //redirect
 
 
-            if (MSG_CODE)
+            if (imagesValid)
             {
                 var tempProduct = db.Products.Find(SessionSingleton.Current.SessionProduct.ProductId);
                 tempProduct.ImageFilePath = SessionSingleton.Current.SessionProduct.ImageFilePath;
